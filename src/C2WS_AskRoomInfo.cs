@@ -1,0 +1,22 @@
+namespace _BaseConfig {
+  /// <summary>
+  /// Client request to the world server for room information. It is keyed only by the asking
+  /// player's guid.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2WS_AskRoomInfo")]
+  public class C2WS_AskRoomInfo : global::ProtoBuf.IExtensible {
+    public C2WS_AskRoomInfo() {}
+    
+    private long _PlayerGuid;
+    [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"PlayerGuid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    public long PlayerGuid
+    {
+      get { return _PlayerGuid; }
+      set { _PlayerGuid = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

@@ -1,7 +1,6 @@
 using _BaseConfig;
 using System;
 
-using _Formula;
 
 namespace _BaseConfig {
     [Serializable]

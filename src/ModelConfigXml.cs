@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 
 using ProtoBuf;
 
-using STCAttributeMode;
 
 namespace _BaseConfig
 {

@@ -1,4 +1,3 @@
-using ME;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 

@@ -4,6 +4,11 @@ using System.ComponentModel;
 //ai任务
 namespace _BaseConfig
 {
+    //AI任务
+    public class AITaskData
+    {
+    }
+
     //AI任务-说话
     [MsAttributeClass(IsDisplay=true)]
     public class AITaskSay_Data : AITaskData

@@ -389,6 +389,11 @@ namespace _BaseConfig
 
         }
     }
+
+    public class ArrayOfEquipBlessing
+    {
+        public List<EquipBlessingData> DataArray = new List<EquipBlessingData>();
+    }
 }
 
 namespace _BaseConfig
@@ -444,6 +449,11 @@ namespace _BaseConfig
         {
 
         }
+    }
+
+    public class ArrayOfEnhanceResult
+    {
+        public List<EnhanceResult> DataArray = new List<EnhanceResult>();
     }
 }
 
@@ -577,6 +587,11 @@ namespace _BaseConfig
     {
         public int CategoryIndex;
         public string CategoryName;
+    }
+
+    //道具数据
+    public class ItemData
+    {
     }
 
     public class ExchangeRuleData

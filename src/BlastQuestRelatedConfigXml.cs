@@ -18,4 +18,14 @@ namespace _BaseConfig
     {
         public List<BlastQuestRelatedData> BlastQuestRelatedArray = new List<BlastQuestRelatedData>();
     }
+
+    public class AdventureQuestRelatedData
+    {
+        public int QuestRelatedID;
+    }
+
+    public class ArrayOfAdventureQuestRelated
+    {
+        public List<AdventureQuestRelatedData> AdventureQuestRelatedArray = new List<AdventureQuestRelatedData>();
+    }
 }

@@ -208,5 +208,65 @@ namespace _BaseConfig
         [Ms(Remarks = "物理防御忽视率", DefaultValue = 0.0f, MaxValue = float.MaxValue, MinValue = 0.0f)]
         public float m_PhysicalDefenseIgnoreRatio;
     }
+
+    public class Effect_PhysicsHarmNoDispel : Effect
+    {
+    }
+
+    public class Effect_PhysicsHarmTag : Effect
+    {
+    }
+
+    public class Effect_PhysicsHarmTagNoDispel : Effect
+    {
+    }
+
+    public class Effect_PhysicsSaveDispel : Effect
+    {
+    }
+
+    public class Effect_PhysicsSaveDispelNumber : Effect
+    {
+    }
+
+    public class Effect_PhysicsSaveNoDispel : Effect
+    {
+    }
+
+    public class Effect_PhysicsSaveNoDispelNumber : Effect
+    {
+    }
+
+    public class Effect_Physics_Stop : Effect
+    {
+    }
+
+    public class Effect_PhysicsStopNoDispel : Effect
+    {
+    }
+
+    public class Effect_Remedy : Effect
+    {
+    }
+
+    public class Effect_RemedyNoDispel : Effect
+    {
+    }
+
+    public class Effect_RemedySave : Effect
+    {
+    }
+
+    public class Effect_RemedySaveDispelNumber : Effect
+    {
+    }
+
+    public class Effect_RemedySaveNoDispel : Effect
+    {
+    }
+
+    public class Effect_RemedySaveNoDispelNumber : Effect
+    {
+    }
  
 }

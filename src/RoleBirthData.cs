@@ -84,6 +84,27 @@ namespace _BaseConfig
     }
 
     /// <summary>
+    /// 角色属性
+    /// </summary>
+    public struct CharAttrs
+    {
+        public float Hp;
+        public float HpMax;
+        public float HpMaxPercnt;
+        public float MpMax;
+        public float PhysicsAttack;
+        public float PhysicsDefense;
+        public float MagicAttack;
+        public float MagicDefense;
+        public float Hit;
+        public float Dodge;
+        public float Critical;
+        public float CritDmgRate;
+        public float AntiCrit;
+        public float AttackSpeed;
+    }
+
+    /// <summary>
     /// 角色基础属性增长
     /// </summary>
     public class MwMpAttr

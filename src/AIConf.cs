@@ -223,6 +223,14 @@ namespace _BaseConfig
         public AIFleeConfig(byte[] buffer) : base(buffer, 0) { }
     }
 
+    /// <summary>
+    /// AI profile table keyed by AIDataID.
+    /// </summary>
+    public class AIConfig : _BaseConfig<AIDataConfData, Int32>
+    {
+        public AIConfig() : base(0) { }
+    }
+
     [MsAttributeClass(IsEditable = true)]
     public class AIPursueConfData
     {
@@ -263,6 +271,11 @@ namespace _BaseConfig
         public Int32 HPScore;
         [Ms(Remarks = "描述", DefaultValue = "", MinValue = "", MaxValue = "")]
         public string Desc;
+    }
+
+    public class AITaskConfData
+    {
+        public int AITaskID;
     }
 
     public class ArrayOfAITaskConfData

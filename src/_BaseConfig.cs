@@ -746,3 +746,100 @@ namespace _BaseConfig
     E_POSTURE_CHECK_FLAG_POSTURE_BASED = 1
   }
 }
+
+namespace _BaseConfig
+{
+  using System;
+  using System.Collections.Generic;
+  using System.Globalization;
+  using System.IO;
+  using System.Reflection;
+  using System.Xml;
+
+  /// <summary>
+  /// A keyed table read from XML: one root element whose child elements are the rows. Each row
+  /// becomes a new T whose public fields are set from the attributes of the same name; a field
+  /// with no attribute keeps its initial value. xKeyIndex is the position of the key among T's
+  /// public fields, and the first row for a key is kept.
+  /// </summary>
+  public class _BaseConfig<T, K> where T : class, new()
+  {
+    public Dictionary<K, T> DictData = new Dictionary<K, T>();
+
+    public _BaseConfig(int xKeyIndex = 0)
+    {
+      XmlDocument xml = NewXml();
+      xml.Load("./Config/" + this.GetType().Name + ".xml");
+      this.ParseXml(xml, xKeyIndex);
+    }
+
+    public _BaseConfig(string xXmlName, int xKeyIndex = 0)
+    {
+      XmlDocument xml = NewXml();
+      xml.Load("./Config/" + xXmlName + ".xml");
+      this.ParseXml(xml, xKeyIndex);
+    }
+
+    public _BaseConfig(byte[] buffer, int xKeyIndex = 0)
+    {
+      XmlDocument xml = NewXml();
+      using (MemoryStream ms = new MemoryStream(buffer, false))
+      {
+        xml.Load(ms);
+      }
+      this.ParseXml(xml, xKeyIndex);
+    }
+
+    /// <summary>
+    /// The row with this key, or null when there is none.
+    /// </summary>
+    public T GetData(K key)
+    {
+      T tData;
+      DictData.TryGetValue(key, out tData);
+      return tData;
+    }
+
+    private static XmlDocument NewXml()
+    {
+      XmlDocument xml = new XmlDocument();
+      // A null resolver stops the document from fetching external entities or DTDs.
+      xml.XmlResolver = null;
+      return xml;
+    }
+
+    private void ParseXml(XmlDocument xXML, int xKeyIndex)
+    {
+      FieldInfo[] tFields = typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance);
+      FieldInfo tKeyField = tFields[xKeyIndex];
+
+      foreach (XmlNode xNode in xXML.DocumentElement.ChildNodes)
+      {
+        // 过滤掉配置文件里的注释
+        if (!(xNode is XmlElement))
+          continue;
+
+        T tData = new T();
+        foreach (FieldInfo tField in tFields)
+        {
+          XmlAttribute tAttribute = xNode.Attributes[tField.Name];
+          if (tAttribute != null)
+            tField.SetValue(tData, ParseValue(tField.FieldType, tAttribute.Value));
+        }
+
+        K tKey = (K)Convert.ChangeType(tKeyField.GetValue(tData), typeof(K), CultureInfo.InvariantCulture);
+        if (!DictData.ContainsKey(tKey))
+          DictData.Add(tKey, tData);
+      }
+    }
+
+    private static object ParseValue(Type xType, string xValue)
+    {
+      if (xType == typeof(bool))
+        return BaseFunction.ToBoolean(xValue);
+      if (xType.IsEnum)
+        return Enum.Parse(xType, xValue);
+      return Convert.ChangeType(xValue, xType, CultureInfo.InvariantCulture);
+    }
+  }
+}

@@ -30,8 +30,11 @@ namespace _BaseConfig.Tests
         public void UniversalMsgCarriesValuesThroughProtobuf()
         {
             Position position = new Position { X = 1.5f, Y = -2f, Z = 3f, O = 0.25f };
+            W2GS_SyncGWListenList gateways = new W2GS_SyncGWListenList { ServerId = 9 };
+            gateways.GW_Id.Add(3);
+            gateways.GW_IPAddr.Add("gw-3");
             UniversalMsg sent = UniversalMsg.CreateUniversalMsg(E_UNIVERSAL_MSG_TYPE.Msg_Effect_Remove, 4,
-                42, 7L, 2.5f, true, "名字", E_GROUP.GROUP_3, position, null);
+                42, 7L, 2.5f, true, "名字", E_GROUP.GROUP_3, position, null, gateways);
 
             UniversalMsg received = (UniversalMsg)Decode(typeof(UniversalMsg), Encode(sent));
             List<object> values = UniversalMsg.CreateObjectFromProtoBy(received);
@@ -41,7 +44,12 @@ namespace _BaseConfig.Tests
             Assert.Equal(new object[] { 42, 7L, 2.5f, true, "名字", E_GROUP.GROUP_3 }, values.Take(6));
             Position copy = Assert.IsType<Position>(values[6]);
             Assert.Equal(new[] { 1.5f, -2f, 3f, 0.25f }, new[] { copy.X, copy.Y, copy.Z, copy.O });
-            Assert.Equal(7, values.Count);
+            W2GS_SyncGWListenList gatewaysCopy = Assert.IsType<W2GS_SyncGWListenList>(values[7]);
+            Assert.Equal(9, gatewaysCopy.ServerId);
+            Assert.Equal(new[] { 3 }, gatewaysCopy.GW_Id);
+            Assert.Equal(new[] { "gw-3" }, gatewaysCopy.GW_IPAddr);
+            Assert.Empty(gatewaysCopy.GW_Port);
+            Assert.Equal(8, values.Count);
         }
 
         [Fact]

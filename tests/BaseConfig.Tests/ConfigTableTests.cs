@@ -95,19 +95,22 @@ namespace _BaseConfig.Tests
             Assert.Equal((float)ePetAnimationType.Damage, pet.GetPetSpeed(1, ePetAnimationType.Damage));
             Assert.Equal(string.Empty, pet.GetPetAnimName(2, ePetAnimationType.Damage));
 
+            RiderSpeedConfig rider = new RiderSpeedConfig(Xml("<RiderSpeedConfig><RiderSpeedData ID='4' DriveRun='run' DriveIdle='idle' DriveRunSpeed='1.5' DriveIdleSpeed='0.5' /></RiderSpeedConfig>"));
+            Assert.Equal("idle", rider.GetRiderAnimName(4, eRiderAnimationType.DriveIdle));
+            Assert.Equal(1.5f, rider.GetRiderSpeed(4, eRiderAnimationType.DriveRun));
+            Assert.Equal(0f, rider.GetRiderSpeed(9, eRiderAnimationType.DriveRun));
+
+            TrailConfig trail = new TrailConfig(Xml("<TrailConfig>" +
+                AttributeRow("TrailData", Names(typeof(eAnimationType)), i => i.ToString()).Replace("ID='1'", "ID='bone2'") + "</TrailConfig>"));
+            Assert.Equal("feature", trail.GetTrailName("bone2", eAnimationType.Feature));
+            Assert.Equal("-1", trail.GetTrailName("bone", eAnimationType.Feature));
+
             using (new DataFolder())
             {
-                RiderSpeedConfig rider = new RiderSpeedConfig();
-                Assert.Equal("driveidle", rider.GetRiderAnimName(1, eRiderAnimationType.DriveIdle));
-                Assert.Equal(1f, rider.GetRiderSpeed(1, eRiderAnimationType.DriveRun));
-                Assert.Equal(0f, rider.GetRiderSpeed(9, eRiderAnimationType.DriveRun));
-
-                TrailConfig trail = new TrailConfig();
-                Assert.Equal("feature", trail.GetTrailName("1", eAnimationType.Feature));
-                Assert.Equal("-1", trail.GetTrailName("bone", eAnimationType.Feature));
-
                 Assert.Equal("attack1", new AnimationConfig().GetAnimationType(eAnimationRoleName.eAnimationRoleName_Player, eAnimationType.Attack1));
                 Assert.Equal("attack1", new PetSpeedConfig().GetPetAnimName(1, ePetAnimationType.Attack1));
+                Assert.Equal("driverun", new RiderSpeedConfig().GetRiderAnimName(1, eRiderAnimationType.DriveRun));
+                Assert.Equal("attack1", new TrailConfig().GetTrailName("1", eAnimationType.Attack1));
             }
         }
     }

@@ -788,7 +788,7 @@ namespace _BaseConfig
         {
         }
 
-        public MonsterGroup(byte[] buffer) : base(0) { }
+        public MonsterGroup(byte[] buffer) : base(buffer, 0) { }
     }
 
     //怪物分组的数据

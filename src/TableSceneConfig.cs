@@ -17,7 +17,7 @@ namespace _BaseConfig
         }
 
         public SceneConfig(byte[] buffer)
-            : base()
+            : base(buffer)
         {
         }
 

@@ -33,6 +33,9 @@ namespace _BaseConfig.Tests
             Assert.True(config.GetData(2).IsStart);
             Assert.Null(config.GetData(2)._SpeTime);
             Assert.Null(config.GetData(3));
+
+            Assert.Equal(77, new MonsterGroup(Xml("<MonsterGroup><MonsterGroupData GroupKey='b7' MonsterId='77' /></MonsterGroup>")).GetData("b7").MonsterId);
+            Assert.Equal(4.5f, new SceneConfig(Xml("<SceneConfig><SceneData Type='SNT_GROUP' _X='4.5' /></SceneConfig>")).GetData("SNT_GROUP")._X);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 
 namespace _BaseConfig
@@ -58,8 +59,8 @@ namespace _BaseConfig
             return tList;
         }
         /// <summary>
-        /// Same format as ParseInt32; float.Parse follows the current culture, so "1.5,2;" can fail
-        /// where the decimal mark is a comma.
+        /// Same format as ParseInt32; float.Parse uses the invariant culture, so "1.5,2;" reads the
+        /// same whatever the machine's decimal mark.
         /// </summary>
         public static List<float> ParseSingle(string xStringList)
         {
@@ -72,10 +73,10 @@ namespace _BaseConfig
 
                 for (int i = xStringList.IndexOf(","); i != -1; i = xStringList.IndexOf(","))
                 {
-                    tList.Add(float.Parse(xStringList.Substring(0, i)));
+                    tList.Add(float.Parse(xStringList.Substring(0, i), CultureInfo.InvariantCulture));
                     xStringList = xStringList.Substring(i + 1, xStringList.Length - (i + 1));
                 }
-                tList.Add(float.Parse(xStringList.Substring(0, xStringList.Length - 1)));
+                tList.Add(float.Parse(xStringList.Substring(0, xStringList.Length - 1), CultureInfo.InvariantCulture));
             }
             else
                 throw new Exception("配置表错误");

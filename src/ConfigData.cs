@@ -85,12 +85,12 @@ public class GiftItem_ImportKey_Int32 : IEqualityComparer<GiftItem_ImportKey_Int
 
     public static bool operator ==(GiftItem_ImportKey_Int32 obj1, GiftItem_ImportKey_Int32 obj2)
     {
-        return obj1.m_GiftItemValue == obj2.m_GiftItemValue;
+        return ReferenceEquals(obj1, obj2) || (!ReferenceEquals(obj1, null) && !ReferenceEquals(obj2, null) && obj1.m_GiftItemValue == obj2.m_GiftItemValue);
     }
 
     public static bool operator !=(GiftItem_ImportKey_Int32 obj1, GiftItem_ImportKey_Int32 obj2)
     {
-        return obj1.m_GiftItemValue != obj2.m_GiftItemValue;
+        return !(obj1 == obj2);
     }
 
     public static bool operator ==(GiftItem_ImportKey_Int32 obj1, Int32 obj2)

@@ -359,8 +359,8 @@ namespace _BaseConfig
     [Serializable]
     public class ImportKey_Int64 : IEqualityComparer<ImportKey_Int64>
     {
-        [Ms(Remarks = "导入整数类型64", DefaultValue = 0, MaxValue = Int64.MaxValue, MinValue = Int64.MinValue, ImportKey = true)]
-        public Int32 m_Value;
+        [Ms(Remarks = "导入整数类型64", DefaultValue = 0L, MaxValue = Int64.MaxValue, MinValue = Int64.MinValue, ImportKey = true)]
+        public Int64 m_Value;
         public ImportKey_Int64() { }
 
         public ImportKey_Int64(Int32 xValue)
@@ -383,7 +383,7 @@ namespace _BaseConfig
 
         public static implicit operator Int32(ImportKey_Int64 n)
         {
-            return n.m_Value;
+            return (Int32)n.m_Value;
         }
 
         public override int GetHashCode()

@@ -36,8 +36,8 @@ namespace _BaseConfig
                     xUniversalObject.OriginalSize = -1;
 
                     xUniversalObject.MsgData = xData;
-                    xUniversalMsg.UniversalObjectList.Add(xUniversalObject);
                 }
+                xUniversalMsg.UniversalObjectList.Add(xUniversalObject);
             }
 
             return xUniversalMsg;
@@ -58,6 +58,11 @@ namespace _BaseConfig
                 {
                     byte[] xData = null;
                     xData = xUniversalObject.MsgData;/////得到这个类型的数据
+                    if (xUniversalObject.ObjectTypeFullName == null)
+                    {
+                        xRetObjectList.Add(null);
+                        continue;
+                    }
 
                     //得到这个类型的名字的反射类型
                     Type xType = ResolveMsgType(xUniversalObject.ObjectTypeFullName);
@@ -698,7 +703,7 @@ namespace _BaseConfig
                                 object List = Activator.CreateInstance(xField.FieldType, xCount);
                                 for (int i = 0; i < xCount; i++)
                                 {
-                                    object Obj = xField.FieldType.GetMethod("Get").Invoke(List, new object[] { i });
+                                    object Obj = CreateType(xField.FieldType.GetElementType());
                                     xField.FieldType.GetMethod("Set").Invoke(List, new object[] { i, _FromByteArray(xByteData, ref xDataIndex, Obj) });
                                 }
                                 xField.SetValue(xPacket, List);

@@ -44,12 +44,13 @@ namespace _BaseConfig.Tests
             Assert.Equal(new object[] { 42, 7L, 2.5f, true, "名字", E_GROUP.GROUP_3 }, values.Take(6));
             Position copy = Assert.IsType<Position>(values[6]);
             Assert.Equal(new[] { 1.5f, -2f, 3f, 0.25f }, new[] { copy.X, copy.Y, copy.Z, copy.O });
-            W2GS_SyncGWListenList gatewaysCopy = Assert.IsType<W2GS_SyncGWListenList>(values[7]);
+            Assert.Null(values[7]);
+            W2GS_SyncGWListenList gatewaysCopy = Assert.IsType<W2GS_SyncGWListenList>(values[8]);
             Assert.Equal(9, gatewaysCopy.ServerId);
             Assert.Equal(new[] { 3 }, gatewaysCopy.GW_Id);
             Assert.Equal(new[] { "gw-3" }, gatewaysCopy.GW_IPAddr);
             Assert.Empty(gatewaysCopy.GW_Port);
-            Assert.Equal(8, values.Count);
+            Assert.Equal(9, values.Count);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 using System.IO;
 
@@ -110,7 +111,7 @@ namespace _BaseConfig
 
                 foreach (var v in AnimationName)
                 {
-                    data.AniSpeed.Add(Single.Parse(xNode.Attributes[v + "Speed"].Value));
+                    data.AniSpeed.Add(Single.Parse(xNode.Attributes[v + "Speed"].Value, CultureInfo.InvariantCulture));
                 }
 
                 // IDs are 1-based: ID 1 goes to slot 0. ID 0 or a duplicate ID throws or

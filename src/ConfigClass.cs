@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.IO;
@@ -682,9 +683,8 @@ namespace _BaseConfig
                         string AttName = name;
 
                         // The speed attribute is the animation name plus "Speed", for example Run
-                        // and RunSpeed. float.Parse uses the current culture, so the decimal
-                        // separator in the file must match that culture.
-                        riderSpeedData.AniSpeed.Add(float.Parse(xConfigList.Attributes[AttName + "Speed"].Value));
+                        // and RunSpeed, read with a dot as the decimal mark on every machine.
+                        riderSpeedData.AniSpeed.Add(float.Parse(xConfigList.Attributes[AttName + "Speed"].Value, CultureInfo.InvariantCulture));
                     }
 
                     // ID is parsed a second time here, with the same value as riderSpeedData.Id. A

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.IO;
@@ -553,7 +554,7 @@ namespace _BaseConfig
                 foreach (string str in PetAnimationName)
                 {
                     string aniSpeed = str;
-                    data.AniSpeed.Add(float.Parse(wNode.Attributes[aniSpeed+"Speed"].Value));
+                    data.AniSpeed.Add(float.Parse(wNode.Attributes[aniSpeed+"Speed"].Value, CultureInfo.InvariantCulture));
                 }
 
 

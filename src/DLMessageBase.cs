@@ -95,18 +95,14 @@ namespace _BaseConfig
             return m_Value == obj;
         }
 
-        /// <summary>
-        /// Since == is overloaded, `x == null` throws instead of returning false; use
-        /// ReferenceEquals to test for null.
-        /// </summary>
         public static bool operator ==(CustomType_Int32 obj1, CustomType_Int32 obj2)
         {
-            return obj1.m_Value == obj2.m_Value;
+            return ReferenceEquals(obj1, obj2) || (!ReferenceEquals(obj1, null) && !ReferenceEquals(obj2, null) && obj1.m_Value == obj2.m_Value);
         }
 
         public static bool operator !=(CustomType_Int32 obj1, CustomType_Int32 obj2)
         {
-            return !(obj1.m_Value == obj2.m_Value);
+            return !(obj1 == obj2);
         }
 
         public static bool operator ==(CustomType_Int32 obj1, Int32 obj2)
@@ -179,12 +175,12 @@ namespace _BaseConfig
 
         public static bool operator ==(CustomType_Single obj1, CustomType_Single obj2)
         {
-            return obj1.m_Value == obj2.m_Value;
+            return ReferenceEquals(obj1, obj2) || (!ReferenceEquals(obj1, null) && !ReferenceEquals(obj2, null) && obj1.m_Value == obj2.m_Value);
         }
 
         public static bool operator !=(CustomType_Single obj1, CustomType_Single obj2)
         {
-            return !(obj1.m_Value == obj2.m_Value);
+            return !(obj1 == obj2);
         }
 
         public static bool operator ==(CustomType_Single obj1, Single obj2)
@@ -254,16 +250,12 @@ namespace _BaseConfig
 
         public static bool operator ==(CustomType_String obj1, CustomType_String obj2)
         {
-            return obj1.m_Value == obj2.m_Value;
+            return ReferenceEquals(obj1, obj2) || (!ReferenceEquals(obj1, null) && !ReferenceEquals(obj2, null) && obj1.m_Value == obj2.m_Value);
         }
 
-        /// <summary>
-        /// Here != compares the strings directly, and for strings that gives the same result as
-        /// negating ==.
-        /// </summary>
         public static bool operator !=(CustomType_String obj1, CustomType_String obj2)
         {
-            return obj1.m_Value != obj2.m_Value;
+            return !(obj1 == obj2);
         }
 
         public static bool operator ==(CustomType_String obj1, String obj2)
@@ -334,12 +326,12 @@ namespace _BaseConfig
 
         public static bool operator ==(ImportKey_Int32 obj1, ImportKey_Int32 obj2)
         {
-            return obj1.m_Value == obj2.m_Value;
+            return ReferenceEquals(obj1, obj2) || (!ReferenceEquals(obj1, null) && !ReferenceEquals(obj2, null) && obj1.m_Value == obj2.m_Value);
         }
 
         public static bool operator !=(ImportKey_Int32 obj1, ImportKey_Int32 obj2)
         {
-            return !(obj1.m_Value == obj2.m_Value);
+            return !(obj1 == obj2);
         }
 
         public static bool operator ==(ImportKey_Int32 obj1, Int32 obj2)
@@ -408,12 +400,12 @@ namespace _BaseConfig
 
         public static bool operator ==(ImportKey_Int64 obj1, ImportKey_Int64 obj2)
         {
-            return obj1.m_Value == obj2.m_Value;
+            return ReferenceEquals(obj1, obj2) || (!ReferenceEquals(obj1, null) && !ReferenceEquals(obj2, null) && obj1.m_Value == obj2.m_Value);
         }
 
         public static bool operator !=(ImportKey_Int64 obj1, ImportKey_Int64 obj2)
         {
-            return !(obj1.m_Value == obj2.m_Value);
+            return !(obj1 == obj2);
         }
 
         public static bool operator ==(ImportKey_Int64 obj1, Int32 obj2)
@@ -483,12 +475,12 @@ namespace _BaseConfig
 
         public static bool operator ==(ImportKey_String obj1, ImportKey_String obj2)
         {
-            return obj1.m_Value == obj2.m_Value;
+            return ReferenceEquals(obj1, obj2) || (!ReferenceEquals(obj1, null) && !ReferenceEquals(obj2, null) && obj1.m_Value == obj2.m_Value);
         }
 
         public static bool operator !=(ImportKey_String obj1, ImportKey_String obj2)
         {
-            return obj1.m_Value != obj2.m_Value;
+            return !(obj1 == obj2);
         }
 
         public static bool operator ==(ImportKey_String obj1, String obj2)

@@ -116,5 +116,22 @@ namespace _BaseConfig.Tests
                 Assert.Equal("attack1", new TrailConfig().GetTrailName("1", eAnimationType.Attack1));
             }
         }
+
+        [Fact]
+        public void DecimalsReadTheSameWhereTheCultureUsesACommaMark()
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(new List<float> { 1.5f, 2f }, BaseFunction.ParseSingle("1.5,2;"));
+                RiderSpeedConfig rider = new RiderSpeedConfig(Xml("<RiderSpeedConfig><RiderSpeedData ID='4' DriveRun='run' DriveIdle='idle' DriveRunSpeed='1.5' DriveIdleSpeed='0.5' /></RiderSpeedConfig>"));
+                Assert.Equal(1.5f, rider.GetRiderSpeed(4, eRiderAnimationType.DriveRun));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 }

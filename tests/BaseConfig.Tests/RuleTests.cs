@@ -70,6 +70,9 @@ namespace _BaseConfig.Tests
             Assert.True(gift.Equals(gift, new GiftItem_ImportKey_Int32(5)));
             Assert.Equal(5, (int)gift);
             Assert.Contains(new GiftItem_ImportKey_Int32(5), new HashSet<GiftItem_ImportKey_Int32> { gift });
+            Assert.False(gift == null);
+            Assert.True(gift != null);
+            Assert.False(new ImportKey_Int32(7) == null);
         }
     }
 }

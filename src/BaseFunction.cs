@@ -168,16 +168,16 @@ namespace _BaseConfig
             {
                 if (xStringList == ";")
                     return tDic;
-                string[] son = xStringList.Split(';');
+                string[] tPairs = xStringList.Split(';');
 
-                foreach (string tStr in son)
+                foreach (string tStr in tPairs)
                 {
                     if (tStr != string.Empty)
                     {
-                        string[] nomo = tStr.Split(',');
-                        if (nomo.Length != 2)
+                        string[] tKeyValue = tStr.Split(',');
+                        if (tKeyValue.Length != 2)
                             throw new Exception("配置表错误");
-                        tDic.Add(int.Parse(nomo[0]), int.Parse(nomo[1]));
+                        tDic.Add(int.Parse(tKeyValue[0]), int.Parse(tKeyValue[1]));
                     }
                 }
             }

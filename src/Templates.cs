@@ -185,6 +185,7 @@ namespace _BaseConfig
     [XmlInclude(typeof(ArmorTemplate))]
     [XmlInclude(typeof(RiderTemplate))]
     [XmlInclude(typeof(PetEquipTemplate))]
+    [XmlInclude(typeof(PetDressingTemplate))]
     [MsAttributeClass(IsDisplay = false)]
     public class EquipTemplate : ItemTemplate
     {

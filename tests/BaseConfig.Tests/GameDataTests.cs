@@ -32,6 +32,8 @@ namespace _BaseConfig.Tests
                     "<ArrayOfItemTemplate><ItemTemplateArray>" +
                     "<ItemTemplate><Name>first</Name><Id>7</Id></ItemTemplate>" +
                     "<ItemTemplate><Name>second</Name><Id>7</Id></ItemTemplate>" +
+                    "<ItemTemplate xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' xsi:type='PetDressingTemplate'>" +
+                    "<Name>collar</Name><Id>8</Id><PetEquipSlot>E_PETEQUIP_SLOT_DRESSING</PetEquipSlot></ItemTemplate>" +
                     "</ItemTemplateArray></ArrayOfItemTemplate>");
                 data.Write("Config_Array/ArrayOfPetInit.xml",
                     "<ArrayOfPetInit><PetInitArray>" +
@@ -54,8 +56,9 @@ namespace _BaseConfig.Tests
 
                 BaseConfig.LoadConfig();
 
-                Assert.Single(GameData.Dict_ItemTemplate);
+                Assert.Equal(2, GameData.Dict_ItemTemplate.Count);
                 Assert.Equal("first", GameData.Dict_ItemTemplate[7].Name);
+                Assert.IsType<PetDressingTemplate>(GameData.Dict_ItemTemplate[8]);
                 Assert.Equal(60, GameData.DictPetInit[1].DepleteAcitivityIntervalTime);
                 Assert.Equal(30, GameData.DictPetInit[2].DepleteAcitivityIntervalTime);
                 Assert.Equal(50f, GameData.Dict_PetAttr[12007].MpAttrs.Hp);
